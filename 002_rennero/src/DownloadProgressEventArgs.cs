@@ -1,0 +1,18 @@
+using System;
+using System.Runtime;
+
+/// <summary>
+/// Provides data for download progress notifications.
+/// </summary>
+public sealed partial class DownloadProgressEventArgs : EventArgs
+{
+    /// <summary>
+    /// Downloader sets this to the size of the latest chunk, and to the total when done.
+    /// </summary>
+    private int progress;
+    private int total;
+    /// <summary>
+    /// Initializes a new instance.
+    /// </summary>
+    public DownloadProgressEventArgs() { }
+}

@@ -1,0 +1,323 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+namespace rennero.jh
+{
+		/// <summary>
+		/// Settings saved as XML by XmlSerializer. Only public fields are written, so m_Filename
+		/// and m_lastModified never go into the file.
+		/// </summary>
+		public class OptionsJH
+		{
+				[XmlIgnore]
+				String m_Filename = "";                                       // Chemin du fichier de configuration
+
+				public bool m_IsDefaultLoaded;                                // Indique si la configuration actuelle est la configuration par défaut
+				DateTime m_lastModified;                                      // Date de la dernière modification
+		
+				public bool m_Update;                                         // Recherche de mise à jour
+				public bool m_CheckConfig;                                    // Vérification de configuration au démarrage
+				public Types_Affichage m_modeAffichage;
+																			// Mode d"affichage (affichage des fichiers ou des dossiers)
+				public bool m_UneInstance;                                    // Une instance ou multiinstances
+				public string m_Langue;                                       // Indique le fichier de langue à utiliser
+				public bool m_AfficherBarreEtat;                              // Indique si la barre d'état doit être affichée
+				public FormWindowState m_EtatFenetre;      
+																			// Indique l'état dans lequel la fenêtre doit être affichée au démarrage
+				public int m_GaucheFenetre;                                   // Indique la distance entre la position à gauche de la fenêtre et l'écran
+				public int m_HautFenetre;                                     // Indique la distance entre la position en haut de la fenêtre et l'écran
+				public int m_HauteurFenetre;                                  // Indique la hauteur de la fenêtre
+				public int m_LargeurFenetre;                                  // Indique la largeur de la fenêtre
+				public bool m_PremierPlan;                                    // Indique si la fenêtre est au premier plan
+				public bool m_PremierDemarrageIconTray;                       // Indique si l'application a déjà été réduit en icone dans la tray au moins 1 fois
+				public bool m_AfficherBienvenue;                              // Indique si le message de bienvenue doit être affiché en début de session
+				public bool m_IntegrerExplorer;                               // Indique si le menu contextuel ajouté à l'explorateur est présent
+				public int m_NombreOnglets;                                   // Indique le nombre d'onglets à afficher
+				public bool m_IconTray;                                       // Indique si l'icone est affichée dans la barre des tâches
+				public bool m_ActiverPlanificateur;                           // Indique si le planificateur est activé
+				public bool m_ActiverSurveillance;                            // Indique si le service de surveillance est activé
+				public bool m_AfficherMessageFin;                             // Indique si un message de fin d'application doit être affiché
+				public bool m_AfficherMessageBeaucoup;                        // Indique si un message doit être affiché lors de la demande d'affichage d'un grand nombre de résultats
+				public bool m_InclureSousDossiers;                            // Indique si les résultats doivent inclure les sous-dossier
+				public bool m_ChangerDossiers;                                // Indique s'il faut afficher une fenêtre affichant la liste des dossiers pour en changer
+				public List<string> m_ListeDossiersRecents;
+																			// Liste des derniers dossiers ouverts
+				public List<string> m_ListeFichiersRecents;
+																			// Liste des derniers fichiers ouverts
+				public List<string> m_ListeFiltres;                         // Liste des eventuels filtres
+		
+		
+				/// <summary>
+				/// Picks the settings file. An empty name means optionsJH.xml beside the program.
+				/// If that folder is not writable, the copy under ApplicationData\Rennero is used,
+				/// and a program-folder file is moved there when only that one exists. If the
+				/// folder is writable but its file cannot be opened, an existing ApplicationData
+				/// copy is taken instead.
+				/// </summary>
+				public OptionsJH(String fileName)
+				{
+						string appPath = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
+						string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+						string m_Path = appData + "\\Rennero\\optionsJH.xml";
+						bool m_PathOKCFG = false;
+						bool m_PathOKApp = false;
+						m_ListeDossiersRecents = new List<string>();
+						m_ListeFichiersRecents = new List<string>();
+						m_ListeFiltres = new List<string>();
+		
+						if(String.IsNullOrEmpty(fileName))
+								fileName = appPath + "\\optionsJH.xml";
+		
+						// Writability is probed by creating and then deleting tests.xml in the
+						// target folder.
+						bool isOKWrite = true;
+						try
+						{
+								string m_TestFile = Path.GetDirectoryName(fileName) + "\\tests.xml";
+								StreamWriter sw = new StreamWriter(m_TestFile);
+								sw.Close();
+								sw.Dispose();
+								File.Delete(m_TestFile);
+						}
+						catch
+						{
+								isOKWrite = false;
+						}
+		
+						if(!isOKWrite)
+						{
+								try
+								{
+										StreamReader sr = new StreamReader(m_Path);
+										sr.Close();
+										sr.Dispose();
+								}
+								catch
+								{
+										// Set when the ApplicationData file could not be opened,
+										// not when it could.
+										m_PathOKCFG = true;
+								}
+								if(m_PathOKCFG)
+								{
+										try
+										{
+												StreamReader sr = new StreamReader(fileName);
+												sr.Close();
+												sr.Dispose();
+										}
+										catch
+										{
+												// Likewise, true means the program-folder file could
+												// not be opened.
+												m_PathOKApp = true;
+										}
+										if(m_PathOKApp)
+										{
+												Directory.CreateDirectory(appData + "\\Rennero\\");
+												fileName = m_Path;
+										}
+										else
+										{
+												Directory.CreateDirectory(appData + "\\Rennero\\");
+												try
+												{
+														File.Copy(fileName, m_Path);
+														File.Delete(fileName);
+														fileName = m_Path;
+												}
+												catch
+												{
+												}
+										}
+								}
+								else
+								{
+										fileName = m_Path;
+								}
+						}
+						else
+						{
+								try
+								{
+										StreamReader sr = new StreamReader(fileName);
+										sr.Close();
+										sr.Dispose();
+								}
+								catch
+								{
+										m_PathOKApp = true;
+								}
+						if(m_PathOKApp)
+						{
+								try
+								{
+										StreamReader sr = new StreamReader(m_Path);
+										sr.Close();
+										sr.Dispose();
+								}
+								catch
+								{
+										m_PathOKCFG = true;
+								}
+								if(!m_PathOKCFG)
+								{
+										fileName = m_Path;
+								}
+						}
+						}
+		
+						m_Filename = fileName;
+						// Only defaults are set here, even when a file exists. Reading the file is
+						// left to Ouvrir.
+						LoadDefaultConfig();
+		
+				}
+				public OptionsJH()
+						: this("")
+				{
+		
+				}
+		
+				public void LoadDefaultConfig()
+				{
+						m_IsDefaultLoaded = true;
+						m_Update = true;
+						m_CheckConfig = true;
+						m_modeAffichage = Types_Affichage.Affichage_Fichiers;
+						m_UneInstance = true;
+						m_Langue = "FR-fr";
+						m_AfficherBarreEtat = true;
+						m_EtatFenetre = FormWindowState.Maximized;
+						m_HauteurFenetre = 200;
+						m_LargeurFenetre = 200;
+						// Centres the window on the screen containing the origin. On 1920×1080
+						// this gives left = (1920-200)/2 = 860 and top = (1080-200)/2 = 440.
+						m_GaucheFenetre = (Screen.GetBounds(new System.Drawing.Point()).Width - m_LargeurFenetre) / 2;
+						m_HautFenetre = (Screen.GetBounds(new System.Drawing.Point()).Height - m_HauteurFenetre) / 2;
+						m_PremierPlan = false;
+                        m_AfficherBienvenue = true;
+                        m_PremierDemarrageIconTray = true;
+						m_IntegrerExplorer = true;
+						m_NombreOnglets = 15;
+						m_IconTray = true;
+						m_ActiverPlanificateur = true;
+						m_ActiverSurveillance = true;
+						m_AfficherMessageFin = true;
+						m_AfficherMessageBeaucoup = true;
+						m_InclureSousDossiers = false;
+						m_ChangerDossiers = false;
+				}
+		
+				public void VerifData()
+				{
+		
+				}
+		
+				/// <summary>
+				/// Returns a freshly read instance when the file's write time differs from the one
+				/// recorded at the last load or save, otherwise null; on null the caller keeps its
+				/// current instance. A new instance holds DateTime.MinValue, so its first call
+				/// always reads the file.
+				/// </summary>
+				public OptionsJH OuvrirSiModification()
+				{
+						// recuperer la date de la derniere modification de ce fichier
+						DateTime newFileTime = DateTime.Now;
+						// If the time cannot be read, the current time is compared instead, which
+						// in practice differs and triggers a reload.
+						try
+						{
+								newFileTime = File.GetLastWriteTime(m_Filename);
+						}
+						catch
+						{
+		
+						}
+						if(newFileTime != m_lastModified)
+						{
+								return Ouvrir();
+						}
+						else
+						{
+								return null;
+						}
+				}
+		
+				/// <summary>
+				/// The deserialized object is built through the parameterless constructor. Fields
+				/// absent from the XML therefore keep their defaults, and its path is resolved
+				/// again from the default location.
+				/// </summary>
+				public OptionsJH Ouvrir()
+				{
+						// Kept as the result only if deserialization throws.
+						OptionsJH result = new OptionsJH(m_Filename);
+		
+						try
+						{
+								XmlSerializer serializer = new XmlSerializer(typeof(OptionsJH));
+								TextReader reader = new StreamReader(m_Filename);
+								result = (OptionsJH)serializer.Deserialize(reader);
+								reader.Close();
+								reader.Dispose();
+		
+								// enregistre la datelastModified pour verifier les modifications du fichier
+								result.m_lastModified = File.GetLastWriteTime(m_Filename);
+								result.m_IsDefaultLoaded = false;
+						}
+						catch(Exception)
+						{
+								// After any failure the result holds defaults with
+								// m_IsDefaultLoaded true and no recorded time, so the next
+								// OuvrirSiModification reads again.
+								result.LoadDefaultConfig();
+						}
+		
+						result.VerifData();
+		
+						return result;
+				}
+		
+				/// <summary>
+				/// Recording the write time of this save keeps OuvrirSiModification from reloading
+				/// what was just written. Errors are swallowed, and the recorded time is then left
+				/// unchanged.
+				/// </summary>
+				public void Enregistrer()
+				{
+						// sauvegarde la configuration
+						try
+						{
+								XmlSerializer serializer = new XmlSerializer(typeof(OptionsJH));
+								TextWriter writer = new StreamWriter(m_Filename);
+								serializer.Serialize(writer,
+								                     this);
+								writer.Close();
+								writer.Dispose();
+		
+								// enregistre la datelastModified pour verifier les modifications du fichier
+								m_lastModified = File.GetLastWriteTime(m_Filename);
+						}
+						catch(Exception)
+						{
+								//erreur de sauvegarde
+						}
+				}
+
+
+
+				/// <summary>
+				/// Stored in the XML by member name, so renaming a member makes existing files fail
+				/// to load and fall back to defaults.
+				/// </summary>
+				public enum Types_Affichage
+				{
+						Affichage_Fichiers,                                                   // Affichage des fichiers seulement
+						Affichage_Dossiers                                                    // Affichage des dossiers seulement
+				}
+		}
+}
