@@ -15,4 +15,8 @@ public sealed partial class DownloadProgressEventArgs : EventArgs
     /// Initializes a new instance.
     /// </summary>
     public DownloadProgressEventArgs() { }
+    public void SetProgress(int e) { progress = e; }
+    public int GetProgress() { return progress; }
+    public void SetTotal(int e) { total = e; }
+    public int GetTotal() { return total; }
 }

@@ -26,4 +26,16 @@ public sealed class FeedItem
     public FeedItem()
     {
     }
+    public void SetTitle(string e) { title = e; }
+    public string GetTitle() { return title; }
+    public void SetLink(string e) { link = e; }
+    public string GetLink() { return link; }
+    public void SetDescription(string e) { description = e; }
+    public string GetDescription() { return description; }
+    public void SetAuthor(string e) { author = e; }
+    public string GetAuthor() { return author; }
+    public void SetGuid(string e) { guid = e; }
+    public string GetGuid() { return guid; }
+    public void SetPublishDate(DateTime e) { publishDate = e; }
+    public DateTime GetPublishDate() { return publishDate; }
 }

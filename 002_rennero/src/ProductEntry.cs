@@ -13,4 +13,13 @@ public sealed partial class ProductEntry
     public ProductEntry()
     {
     }
+    public void SetName(string e) { name = e; }
+    public string GetName() { return name; }
+    public void SetRegistryKey(string e) { registryKey = e; }
+    public string GetRegistryKey() { return registryKey; }
+    public void SetVersion(int e) { version = e; }
+    public int GetVersion() { return version; }
+    public void SetInstalled(bool e) { installed = e; }
+    public bool IsInstalled() { return installed; }
+    public void SetEdition(ProductEdition e) { edition = e; }
 }
