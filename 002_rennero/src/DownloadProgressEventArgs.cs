@@ -7,7 +7,7 @@ using System.Runtime;
 public sealed partial class DownloadProgressEventArgs : EventArgs
 {
     /// <summary>
-    /// Downloader sets this to the size of the latest chunk, and to the total when done.
+    /// Downloader sets this to the number of bytes read so far, and to the total when done.
     /// </summary>
     private int progress;
     private int total;

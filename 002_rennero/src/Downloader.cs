@@ -103,8 +103,8 @@ internal sealed class Downloader
                     break;
                 }
                 memory.Write(buffer, 0, bytesRead);
-                // This is the size of this chunk, at most 1024 bytes, and not a running count.
-                args.SetProgress(bytesRead);
+                // This is the running count of bytes read so far.
+                args.SetProgress(args.GetProgress() + bytesRead);
                 args.SetTotal(totalBytes);
                 if (progressHandler != null)
                 {

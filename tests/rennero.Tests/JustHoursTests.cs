@@ -44,6 +44,10 @@ namespace rennero.Tests
             Assert.Equal("EN-us", relu.m_Langue);
             Assert.Equal(3, relu.m_NombreOnglets);
             Assert.True(relu.m_Update);
+
+            relu.m_Langue = "DE-de";
+            relu.Enregistrer();
+            Assert.Equal("DE-de", new OptionsJH(fichier).Ouvrir().m_Langue);
         }
 
         [Fact]

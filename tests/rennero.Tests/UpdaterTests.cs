@@ -118,6 +118,12 @@ namespace rennero.Tests
             Assert.Equal(contenu, File.ReadAllBytes(dossier + "maj.bin"));
             Assert.All(totaux, total => Assert.Equal(5000, total));
             Assert.Equal(0, progres[0]);
+            for (int i = 1; i < progres.Count - 1; i++)
+            {
+                Assert.True(progres[i] > progres[i - 1]);
+            }
+            // The last chunk brings the running count to the total, before the final notification.
+            Assert.Equal(5000, progres[progres.Count - 2]);
             Assert.Equal(5000, progres[progres.Count - 1]);
         }
 

@@ -249,8 +249,8 @@ namespace rennero.jh
 		
 				/// <summary>
 				/// The deserialized object is built through the parameterless constructor. Fields
-				/// absent from the XML therefore keep their defaults, and its path is resolved
-				/// again from the default location.
+				/// absent from the XML therefore keep their defaults, and the file it was read
+				/// from is copied back.
 				/// </summary>
 				public OptionsJH Ouvrir()
 				{
@@ -268,6 +268,7 @@ namespace rennero.jh
 								// enregistre la datelastModified pour verifier les modifications du fichier
 								result.m_lastModified = File.GetLastWriteTime(m_Filename);
 								result.m_IsDefaultLoaded = false;
+								result.m_Filename = m_Filename;
 						}
 						catch(Exception)
 						{
