@@ -60,7 +60,12 @@ public sealed partial class RssFeed
         {
             XmlDocument document = new XmlDocument();
             document.LoadXml(string.Join("\n", Downloader.ReadLines(name, RssFeed.tempFolder).ToArray()));
-            foreach (XmlNode node in document.SelectNodes("rss/channel/item"))
+            XmlNode channel = document.SelectSingleNode("rss/channel");
+            if (channel == null)
+            {
+                return;
+            }
+            foreach (XmlNode node in channel.SelectNodes("item"))
             {
                 FeedItem item = new FeedItem();
                 item.SetTitle(RssFeed.ReadText(node, "title"));

@@ -75,11 +75,13 @@ namespace rennero.Tests
             Assert.Empty(flux.GetItems());
         }
 
-        [Fact]
-        public void RssFeed_FichierQuiNEstPasDuRssResteVide()
+        [Theory]
+        [InlineData("pas du xml")]
+        [InlineData("<html><body><item><title>x</title></item></body></html>")]
+        public void RssFeed_FichierQuiNEstPasDuRssResteVide(string contenu)
         {
             string adresse;
-            HttpListener serveur = Servir(Encoding.UTF8.GetBytes("pas du xml"), out adresse);
+            HttpListener serveur = Servir(Encoding.UTF8.GetBytes(contenu), out adresse);
             try
             {
                 RssFeed flux = new RssFeed(adresse + "flux.xml");
