@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using rennero.common;
 using rennero.jh;
@@ -48,6 +49,18 @@ namespace rennero.Tests
             relu.m_Langue = "DE-de";
             relu.Enregistrer();
             Assert.Equal("DE-de", new OptionsJH(fichier).Ouvrir().m_Langue);
+        }
+
+        [Fact]
+        public void OptionsJH_RelitSeulementUnFichierModifie()
+        {
+            string fichier = UpdaterTests.DossierTemporaire() + "options.xml";
+            new OptionsJH(fichier).Enregistrer();
+            OptionsJH options = new OptionsJH(fichier).Ouvrir();
+
+            Assert.Null(options.OuvrirSiModification());
+            File.SetLastWriteTime(fichier, DateTime.Now.AddMinutes(1));
+            Assert.False(options.OuvrirSiModification().m_IsDefaultLoaded);
         }
 
         [Fact]
