@@ -74,6 +74,14 @@ namespace rennero.Tests
             Assert.True(relu.m_IsDefaultLoaded);
             Assert.Equal("FR-fr", relu.m_Langue);
             Assert.Equal(15, relu.m_NombreOnglets);
+
+            // The unreadable file must not stay open, or this save writes nothing.
+            relu.m_Langue = "IT-it";
+            relu.Enregistrer();
+            OptionsJH enregistre = new OptionsJH(fichier).Ouvrir();
+
+            Assert.False(enregistre.m_IsDefaultLoaded);
+            Assert.Equal("IT-it", enregistre.m_Langue);
         }
     }
 }

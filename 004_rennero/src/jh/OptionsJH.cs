@@ -256,11 +256,12 @@ namespace rennero.jh
 				{
 						// Kept as the result only if deserialization throws.
 						OptionsJH result = new OptionsJH(m_Filename);
+						TextReader reader = null;
 		
 						try
 						{
 								XmlSerializer serializer = new XmlSerializer(typeof(OptionsJH));
-								TextReader reader = new StreamReader(m_Filename);
+								reader = new StreamReader(m_Filename);
 								result = (OptionsJH)serializer.Deserialize(reader);
 								reader.Close();
 								reader.Dispose();
@@ -276,6 +277,8 @@ namespace rennero.jh
 								// m_IsDefaultLoaded true and no recorded time, so the next
 								// OuvrirSiModification reads again.
 								result.LoadDefaultConfig();
+								if(reader != null)
+										reader.Close();
 						}
 		
 						result.VerifData();
