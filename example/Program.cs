@@ -21,7 +21,7 @@ namespace rennero.example
 				Console.WriteLine("m_IsDefaultLoaded : " + options.m_IsDefaultLoaded);
 				if(arguments["langue"] != null)
 					options.m_Langue = arguments["langue"];
-				options.Enregistrer();
+				Console.WriteLine("Enregistrer : " + options.Enregistrer());
 			}
 
 			if(arguments["outils"] != null)
@@ -29,7 +29,7 @@ namespace rennero.example
 				AtlTools outils = new AtlTools(arguments["outils"]).Open();
 				if(arguments["ajouter"] != null)
 					outils.Ajouter(new AtlTool { m_Nom = arguments["ajouter"] });
-				outils.Enregistrer();
+				Console.WriteLine("Enregistrer : " + outils.Enregistrer());
 				foreach(AtlTool outil in outils.Tools)
 					Console.WriteLine(outil.m_Nom);
 			}

@@ -76,8 +76,9 @@ namespace rennero.Tests
 
             Assert.Empty(relu.Tools);
             relu.Ajouter(new AtlTool { m_Nom = "a" });
-            relu.Enregistrer();
+            Assert.True(relu.Enregistrer());
             Assert.True(File.Exists(fichier));
+            Assert.False(new AtlTools(fichier + "/absent/outils.xml").Enregistrer());
         }
 
         [Fact]

@@ -11,11 +11,12 @@ namespace rennero.Tests
         [Fact]
         public void Arguments_LitLesTroisFormes()
         {
-            Arguments arguments = new Arguments(new[] { "-a", "1", "/b:2", "--c" });
+            Arguments arguments = new Arguments(new[] { "-a", "1", "/b:2", "--c", "-chemin", @"C:\dossier" });
 
             Assert.Equal("1", arguments["a"]);
             Assert.Equal("2", arguments["b"]);
             Assert.Equal("true", arguments["c"]);
+            Assert.Equal(@"C:\dossier", arguments["chemin"]);
             Assert.Null(arguments["d"]);
         }
 

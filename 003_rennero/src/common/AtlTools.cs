@@ -51,16 +51,25 @@ namespace rennero.common
 			}
 		}
 
-		public void Enregistrer()
+		/// <summary>
+		/// Returns false when the list could not be saved.
+		/// </summary>
+		public bool Enregistrer()
 		{
 			XmlSerializer Serializer = new XmlSerializer(typeof(AtlTools));
+			TextWriter	Writer  = null;
 			try
 			{
-				TextWriter	Writer  = new StreamWriter(m_NomFichier);
+				Writer  = new StreamWriter(m_NomFichier);
 				Serializer.Serialize(Writer, this);
 				Writer.Close();
+				return true;
 			}catch
-			{}
+			{
+				if(Writer != null)
+					Writer.Close();
+				return false;
+			}
 		}
 
 		public AtlTools Open()

@@ -39,6 +39,10 @@ namespace rennero.common
 								// Look for new parameters (-,/ or --) and a
 								// possible enclosed value (=,:)
 								Parts = Splitter.Split(Txt,3);
+								// A token that does not start with a switch is a value, even
+								// with a ':' or '=' inside, such as C:\dossier.
+								if(Parts[0].Length > 0)
+										Parts = new string[]{Txt};
 								switch(Parts.Length){
 								// Found a value (for the last parameter 
 								// found (space separator))

@@ -126,8 +126,10 @@ namespace rennero.jh
 												try
 												{
 														File.Copy(fileName, m_Path);
-														File.Delete(fileName);
+														// The copy is used even if the old file cannot be deleted.
+														string ancienFichier = fileName;
 														fileName = m_Path;
+														File.Delete(ancienFichier);
 												}
 												catch
 												{
@@ -288,16 +290,17 @@ namespace rennero.jh
 		
 				/// <summary>
 				/// Recording the write time of this save keeps OuvrirSiModification from reloading
-				/// what was just written. Errors are swallowed, and the recorded time is then left
-				/// unchanged.
+				/// what was just written. Returns false on an error, and the recorded time is then
+				/// left unchanged.
 				/// </summary>
-				public void Enregistrer()
+				public bool Enregistrer()
 				{
+						TextWriter writer = null;
 						// sauvegarde la configuration
 						try
 						{
 								XmlSerializer serializer = new XmlSerializer(typeof(OptionsJH));
-								TextWriter writer = new StreamWriter(m_Filename);
+								writer = new StreamWriter(m_Filename);
 								serializer.Serialize(writer,
 								                     this);
 								writer.Close();
@@ -305,10 +308,14 @@ namespace rennero.jh
 		
 								// enregistre la datelastModified pour verifier les modifications du fichier
 								m_lastModified = File.GetLastWriteTime(m_Filename);
+								return true;
 						}
 						catch(Exception)
 						{
 								//erreur de sauvegarde
+								if(writer != null)
+										writer.Close();
+								return false;
 						}
 				}
 
