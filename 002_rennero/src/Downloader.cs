@@ -65,6 +65,8 @@ internal sealed class Downloader
     /// </summary>
     public static bool DownloadFile(string baseUrl, string fileName, string targetFolder)
     {
+        WebResponse response = null;
+        FileStream file = null;
         try
         {
             byte[] data = new byte[0];
@@ -73,7 +75,7 @@ internal sealed class Downloader
                 return false;
             }
             WebRequest request = WebRequest.Create(baseUrl + fileName);
-            WebResponse response = request.GetResponse();
+            response = request.GetResponse();
             Stream responseStream = response.GetResponseStream();
             byte[] buffer = new byte[1024];
             // This is -1 when the response reports no length, and that value is passed on as the
@@ -115,13 +117,22 @@ internal sealed class Downloader
             responseStream.Close();
             memory.Close();
             // FileMode.Create overwrites an existing file.
-            FileStream file = new FileStream(targetFolder + fileName, FileMode.Create);
+            file = new FileStream(targetFolder + fileName, FileMode.Create);
             file.Write(data, 0, data.Length);
             file.Close();
             return true;
         }
         catch (Exception)
         {
+            // Closing the response also closes its stream.
+            if (response != null)
+            {
+                response.Close();
+            }
+            if (file != null)
+            {
+                file.Close();
+            }
             return false;
         }
     }

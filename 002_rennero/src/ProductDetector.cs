@@ -97,7 +97,7 @@ public sealed class ProductDetector
                     // product keeps its defaults, and detection carries on with the next one.
                     try
                     {
-                        Microsoft.Win32.RegistryKey productKey = baseKey.OpenSubKey(entry.GetRegistryKey());
+                        using (Microsoft.Win32.RegistryKey productKey = baseKey.OpenSubKey(entry.GetRegistryKey()))
                         // A missing product key leaves the entry unchanged and the count as it
                         // was.
                         if (productKey != null)
@@ -114,6 +114,7 @@ public sealed class ProductDetector
                     catch
                     {
                     }
+                    baseKey.Close();
                 }
                 else
                 {
