@@ -15,8 +15,8 @@ public sealed partial class DownloadProgressEventArgs : EventArgs
     /// Initializes a new instance.
     /// </summary>
     public DownloadProgressEventArgs() { }
-    public void SetProgress(int e) { progress = e; }
+    public void SetProgress(int value) { progress = value; }
     public int GetProgress() { return progress; }
-    public void SetTotal(int e) { total = e; }
+    public void SetTotal(int value) { total = value; }
     public int GetTotal() { return total; }
 }

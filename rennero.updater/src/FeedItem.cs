@@ -26,16 +26,16 @@ public sealed class FeedItem
     public FeedItem()
     {
     }
-    public void SetTitle(string e) { title = e; }
+    public void SetTitle(string value) { title = value; }
     public string GetTitle() { return title; }
-    public void SetLink(string e) { link = e; }
+    public void SetLink(string value) { link = value; }
     public string GetLink() { return link; }
-    public void SetDescription(string e) { description = e; }
+    public void SetDescription(string value) { description = value; }
     public string GetDescription() { return description; }
-    public void SetAuthor(string e) { author = e; }
+    public void SetAuthor(string value) { author = value; }
     public string GetAuthor() { return author; }
-    public void SetGuid(string e) { guid = e; }
+    public void SetGuid(string value) { guid = value; }
     public string GetGuid() { return guid; }
-    public void SetPublishDate(DateTime e) { publishDate = e; }
+    public void SetPublishDate(DateTime value) { publishDate = value; }
     public DateTime GetPublishDate() { return publishDate; }
 }

@@ -130,12 +130,12 @@ public sealed class ProductDetector
     /// <summary>
     /// The name match ignores case. An unknown name gives false, and a null name throws.
     /// </summary>
-    public bool IsInstalled(string e)
+    public bool IsInstalled(string name)
     {
         bool installed = false;
         foreach (ProductEntry entry in this.products)
         {
-            if (entry.GetName().ToUpper() == e.ToUpper())
+            if (entry.GetName().ToUpper() == name.ToUpper())
             {
                 installed = entry.IsInstalled();
             }
@@ -146,12 +146,12 @@ public sealed class ProductDetector
     /// The name match is case-sensitive. An unknown name gives 0, as does an entry whose version
     /// was never read.
     /// </summary>
-    public int GetProductVersion(string e)
+    public int GetProductVersion(string name)
     {
         int version = 0;
         foreach (ProductEntry entry in this.products)
         {
-            if (entry.GetName() == e)
+            if (entry.GetName() == name)
             {
                 version = entry.GetVersion();
             }

@@ -13,13 +13,13 @@ public sealed partial class ProductEntry
     public ProductEntry()
     {
     }
-    public void SetName(string e) { name = e; }
+    public void SetName(string value) { name = value; }
     public string GetName() { return name; }
-    public void SetRegistryKey(string e) { registryKey = e; }
+    public void SetRegistryKey(string value) { registryKey = value; }
     public string GetRegistryKey() { return registryKey; }
-    public void SetVersion(int e) { version = e; }
+    public void SetVersion(int value) { version = value; }
     public int GetVersion() { return version; }
-    public void SetInstalled(bool e) { installed = e; }
+    public void SetInstalled(bool value) { installed = value; }
     public bool IsInstalled() { return installed; }
-    public void SetEdition(ProductEdition e) { edition = e; }
+    public void SetEdition(ProductEdition value) { edition = value; }
 }

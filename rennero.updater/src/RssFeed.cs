@@ -25,10 +25,10 @@ public sealed partial class RssFeed
     {
     }
 
-    public RssFeed(string e)
+    public RssFeed(string source)
     {
         this.items = new List<FeedItem>();
-        this.source = e;
+        this.source = source;
         // The field is static, so every new feed overwrites it for all instances.
         RssFeed.tempFolder = Path.GetTempPath();
         // This makes sure a file name can be appended directly.
