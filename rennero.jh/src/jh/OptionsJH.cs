@@ -61,9 +61,9 @@ namespace rennero.jh
 				{
 						string appPath = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location);
 						string appData = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-						string m_Path = appData + "\\Rennero\\optionsJH.xml";
-						bool m_PathOKCFG = false;
-						bool m_PathOKApp = false;
+						string appDataFile = appData + "\\Rennero\\optionsJH.xml";
+						bool appDataUnreadable = false;
+						bool appFileUnreadable = false;
 						m_ListeDossiersRecents = new List<string>();
 						m_ListeFichiersRecents = new List<string>();
 						m_ListeFiltres = new List<string>();
@@ -76,11 +76,11 @@ namespace rennero.jh
 						bool isOKWrite = true;
 						try
 						{
-								string m_TestFile = Path.GetDirectoryName(fileName) + "\\tests.xml";
-								StreamWriter sw = new StreamWriter(m_TestFile);
+								string testFile = Path.GetDirectoryName(fileName) + "\\tests.xml";
+								StreamWriter sw = new StreamWriter(testFile);
 								sw.Close();
 								sw.Dispose();
-								File.Delete(m_TestFile);
+								File.Delete(testFile);
 						}
 						catch
 						{
@@ -91,17 +91,15 @@ namespace rennero.jh
 						{
 								try
 								{
-										StreamReader sr = new StreamReader(m_Path);
+										StreamReader sr = new StreamReader(appDataFile);
 										sr.Close();
 										sr.Dispose();
 								}
 								catch
 								{
-										// Set when the ApplicationData file could not be opened,
-										// not when it could.
-										m_PathOKCFG = true;
+										appDataUnreadable = true;
 								}
-								if(m_PathOKCFG)
+								if(appDataUnreadable)
 								{
 										try
 										{
@@ -111,24 +109,22 @@ namespace rennero.jh
 										}
 										catch
 										{
-												// Likewise, true means the program-folder file could
-												// not be opened.
-												m_PathOKApp = true;
+												appFileUnreadable = true;
 										}
-										if(m_PathOKApp)
+										if(appFileUnreadable)
 										{
 												Directory.CreateDirectory(appData + "\\Rennero\\");
-												fileName = m_Path;
+												fileName = appDataFile;
 										}
 										else
 										{
 												Directory.CreateDirectory(appData + "\\Rennero\\");
 												try
 												{
-														File.Copy(fileName, m_Path);
+														File.Copy(fileName, appDataFile);
 														// The copy is used even if the old file cannot be deleted.
 														string ancienFichier = fileName;
-														fileName = m_Path;
+														fileName = appDataFile;
 														File.Delete(ancienFichier);
 												}
 												catch
@@ -138,7 +134,7 @@ namespace rennero.jh
 								}
 								else
 								{
-										fileName = m_Path;
+										fileName = appDataFile;
 								}
 						}
 						else
@@ -151,23 +147,23 @@ namespace rennero.jh
 								}
 								catch
 								{
-										m_PathOKApp = true;
+										appFileUnreadable = true;
 								}
-						if(m_PathOKApp)
+						if(appFileUnreadable)
 						{
 								try
 								{
-										StreamReader sr = new StreamReader(m_Path);
+										StreamReader sr = new StreamReader(appDataFile);
 										sr.Close();
 										sr.Dispose();
 								}
 								catch
 								{
-										m_PathOKCFG = true;
+										appDataUnreadable = true;
 								}
-								if(!m_PathOKCFG)
+								if(!appDataUnreadable)
 								{
-										fileName = m_Path;
+										fileName = appDataFile;
 								}
 						}
 						}
