@@ -69,7 +69,6 @@ internal sealed class Downloader
         FileStream file = null;
         try
         {
-            byte[] data = new byte[0];
             if (!IsWithinFolder(targetFolder, fileName))
             {
                 return false;
@@ -113,7 +112,7 @@ internal sealed class Downloader
                     progressHandler.Invoke(args);
                 }
             }
-            data = memory.ToArray();
+            byte[] data = memory.ToArray();
             responseStream.Close();
             memory.Close();
             // FileMode.Create overwrites an existing file.

@@ -43,9 +43,8 @@ namespace rennero.common
 				if(value == null)
 					return;
 
-				AtlTool[] tools = (AtlTool[]) value;
 				m_Tools.Clear();
-				foreach(AtlTool tool in tools)
+				foreach(AtlTool tool in value)
 					m_Tools.Add(tool);
 
 			}
@@ -75,13 +74,13 @@ namespace rennero.common
 		public AtlTools Open()
 		{
 			// A missing or unreadable file yields this empty list.
-			AtlTools			Options			= new AtlTools(m_NomFichier);
+			AtlTools			Outils			= new AtlTools(m_NomFichier);
 			XmlSerializer		Serializer		= new XmlSerializer(typeof(AtlTools));
 			TextReader			Reader			= null;
 			try
 			{
 				Reader					    = new StreamReader(m_NomFichier);
-				Options						= (AtlTools)Serializer.Deserialize(Reader);
+				Outils						= (AtlTools)Serializer.Deserialize(Reader);
 			}
 			catch{}
 
@@ -89,9 +88,9 @@ namespace rennero.common
 				Reader.Close();
 
 			// Private fields are not serialized, so the file name is copied back.
-			Options.m_NomFichier	= m_NomFichier;
+			Outils.m_NomFichier	= m_NomFichier;
 
-			return Options;
+			return Outils;
 		}
 
 		public void Ajouter(AtlTool tool)
