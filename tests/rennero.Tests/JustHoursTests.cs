@@ -65,7 +65,7 @@ namespace rennero.Tests
         }
 
         [Fact]
-        public void OptionsJH_FichierIlliblePrendLesValeursParDefaut()
+        public void OptionsJH_FichierIllisiblePrendLesValeursParDefaut()
         {
             string fichier = UpdaterTests.DossierTemporaire() + "options.xml";
             File.WriteAllText(fichier, "pas du xml");
